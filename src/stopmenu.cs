@@ -18,9 +18,9 @@ public class stopmenu : MonoBehaviour
     bool playing=true;
 
     /// <summary>
-    /// The start
+    /// The Start
     /// </summary>
-    void start()
+    void Start()
     {
         openmenu.SetActive(false);
     }

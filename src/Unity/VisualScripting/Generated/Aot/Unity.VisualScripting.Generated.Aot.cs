@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// generic instantiations their bodies force the ahead-of-time compiler to emit.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The type in the method name, StartTime here, appears only in the name. Every operand is
