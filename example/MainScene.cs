@@ -46,7 +46,7 @@ public static class MainScene
         TextMeshProUGUI hptext = Text("hptext", canvas), xptext = Text("xptext", canvas);
         TextMeshProUGUI lvtext = Text("lvtext", canvas), timetext = Text("timetext", canvas);
         GameObject red = Make("RedScenes", canvas);
-        red.AddComponent<Image>().color = new Color(1, 0, 0, 0.3f);
+        red.AddComponent<Image>();
         red.SetActive(false);
         GameObject died = Make("died", canvas);
         Text("DiedText", died);

@@ -14,7 +14,7 @@ namespace UnityEngine
         /// <summary>
         /// The length of a frame, and of the fixed step, in seconds at timeScale 1.
         /// </summary>
-        public const float Step = 0.02f;
+        const float Step = 0.02f;
 
         static readonly List<GameObject> objects = new List<GameObject>();
         static readonly List<Routine> routines = new List<Routine>();

@@ -50,7 +50,6 @@ namespace UnityEngine
                 if (c is Transform) continue;
                 var component = (Component)c.MemberwiseClone();
                 component.gameObject = copy;
-                if (component is MonoBehaviour script) script.started = false;
                 copy.components.Add(component);
             }
             copy.transform.localPosition = source.transform.localPosition;
@@ -61,17 +60,11 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Takes a game object, with its children, out of the scene, or a component off its object.
+        /// Takes a game object, with its children, out of the scene.
         /// </summary>
         public static void Destroy(Object obj)
         {
-            if (obj is Component component && !(obj is Transform))
-            {
-                component.gameObject.components.Remove(component);
-                component.destroyed = true;
-                return;
-            }
-            GameObject go = obj is Transform t ? t.gameObject : (GameObject)obj;
+            var go = (GameObject)obj;
             go.transform.Attach(null);
             Engine.Remove(go);
         }

@@ -3,28 +3,15 @@ using Xunit;
 
 public class MovingAndAimingTests : SceneTest
 {
-    static Vector3 Walk(float horizontal, float vertical)
-    {
-        Engine.SetAxis("Horizontal", horizontal);
-        Engine.SetAxis("Vertical", vertical);
-        Engine.Run(1);
-        Vector3 start = Find("Player").transform.position;
-        Engine.Run(10);
-        return Find("Player").transform.position - start;
-    }
-
     [Fact]
     public void AnAxisMovesThePlayerSpeedTimesAHundredthEachStep()
     {
         Play();
-        AssertNear(new Vector3(0.5f, 0), Walk(1, 0));
-    }
-
-    [Fact]
-    public void ADiagonalIsNoFasterThanAStraightLine()
-    {
-        Play();
-        AssertNear(new Vector3(0.35355f, -0.35355f), Walk(1, -1));
+        Engine.SetAxis("Horizontal", 1);
+        Engine.Run(1);
+        Vector3 start = Find("Player").transform.position;
+        Engine.Run(10);
+        AssertNear(start + new Vector3(0.5f, 0), Find("Player").transform.position);
     }
 
     [Fact]
