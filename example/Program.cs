@@ -79,9 +79,9 @@ public static class Program
             else if (other == null) return false;
             else arg = words[2] == "OnCollisionEnter2D" ? new Collision2D(other) : other.GetComponent<Collider2D>();
         }
-        if (target == null) return false;
-        if (!target.activeInHierarchy) Console.WriteLine(target.name + " is not active: no message");
-        target.SendMessage(words[2], arg);
+        if (target == null) Console.WriteLine("no object " + words[1]);
+        else if (!target.activeInHierarchy) Console.WriteLine(target.name + " is not active: no message");
+        target?.SendMessage(words[2], arg);
         return true;
     }
 
