@@ -77,7 +77,13 @@ public static class Program
             GameObject other = Engine.Find(words[3]);
             if (float.TryParse(words[3], NumberStyles.Float, CultureInfo.InvariantCulture, out float number)) arg = number;
             else if (other == null) return false;
-            else arg = words[2] == "OnCollisionEnter2D" ? new Collision2D(other) : other.GetComponent<Collider2D>();
+            else if (words[2] == "OnCollisionEnter2D") arg = new Collision2D(other);
+            else if ((arg = other.GetComponent<Collider2D>()) == null)
+            {
+                // Unity never calls OnTriggerEnter2D without a collider.
+                Console.WriteLine(other.name + " has no collider: no message");
+                return true;
+            }
         }
         if (target == null) Console.WriteLine("no object " + words[1]);
         else if (!target.activeInHierarchy) Console.WriteLine(target.name + " is not active: no message");
@@ -96,15 +102,34 @@ public static class Program
         Transform t = go.transform;
         var parts = new List<string> { go.name, "active " + go.activeInHierarchy, "position " + t.position, "rotation " + Format(t.rotation.eulerAngles.z), "children " + t.childCount };
         TMP_Text text = go.GetComponent<TMP_Text>();
-        if (text != null) parts.Add("text \"" + text.text.Replace("\n", "\\n") + "\", colour " + text.color);
+        if (text != null) parts.Add(Describe(text));
         Image image = go.GetComponent<Image>();
         if (image != null) parts.Add("colour " + image.color + ", fill " + Format(image.fillAmount) + (image.sprite != null ? ", sprite " + image.sprite.name : ""));
         SpriteRenderer sprite = go.GetComponent<SpriteRenderer>();
         if (sprite != null) parts.Add("flipX " + sprite.flipX);
         Animator animator = go.GetComponent<Animator>();
         if (animator != null) parts.Add("animator " + animator);
+        AudioSource sound = go.GetComponent<AudioSource>();
+        if (sound != null) parts.Add("sound playing " + sound.isPlaying);
         Console.WriteLine(string.Join(", ", parts));
+        ShowTexts(t);
     }
+
+    /// <summary>
+    /// Prints the texts below that transform, a line each, in child order.
+    /// </summary>
+    static void ShowTexts(Transform parent)
+    {
+        for (int i = 0; i < parent.childCount; i++)
+        {
+            Transform child = parent.GetChild(i);
+            TMP_Text text = child.GetComponent<TMP_Text>();
+            if (text != null) Console.WriteLine("  " + child.gameObject.name + ": " + Describe(text));
+            ShowTexts(child);
+        }
+    }
+
+    static string Describe(TMP_Text text) => "text \"" + text.text.Replace("\n", "\\n") + "\", colour " + text.color;
 
     static string Text(string name) => Engine.Find(name).GetComponent<TMP_Text>().text;
 
