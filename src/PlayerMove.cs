@@ -53,6 +53,10 @@ public class PlayerMove : MonoBehaviour
     private Vector3 mousPosMemory;
     private Vector2 facingMemory;
     string input;
+    /// <summary>
+    /// 開場跳躍中
+    /// </summary>
+    bool jumping;
     private void Start()
     {
         StartCoroutine(Jump());
@@ -61,17 +65,20 @@ public class PlayerMove : MonoBehaviour
 
     IEnumerator Jump()
     {
+        jumping = true;
         move.y = 1;
         yield return new WaitForSeconds(0.2f);
         move.y = -1;
         yield return new WaitForSeconds(0.2f);
         move.y = 0;
+        jumping = false;
     }
 
     private void Update()
     {
         move.x = Input.GetAxisRaw("Horizontal");
-        move.y = Input.GetAxisRaw("Vertical");
+        // The opening hop sets the vertical move itself until it ends.
+        if (!jumping) move.y = Input.GetAxisRaw("Vertical");
         // The axes "k;" and "ol" must be defined in the Input Manager, or GetAxisRaw throws.
         facing.x = Input.GetAxisRaw("k;");
         facing.y = Input.GetAxisRaw("ol");

@@ -86,7 +86,8 @@ public class stopmenu : MonoBehaviour
     /// </summary>
     public void reStart()
     {
-        // timeScale carries over unchanged into the reloaded scene.
+        // timeScale survives scene loads, so it is reset to 1 before reloading.
+        run();
         SceneManager.LoadScene("mainspace");
     }
 

@@ -74,14 +74,16 @@ public class PauseMenuTests : SceneTest
     }
 
     [Fact]
-    public void MenuResumesAndLoadsTheMenuAndRestartReloadsTheGame()
+    public void MenuAndRestartEachResumeAndLoadTheirScene()
     {
         Play();
         Find("StopButton").SendMessage("stop");
         Find("StopButton").SendMessage("menu");
         Assert.Equal("menu", SceneManager.GetActiveScene().name);
         Assert.Equal(1, Time.timeScale);
+        Find("StopButton").SendMessage("stop");
         Find("StopButton").SendMessage("reStart");
         Assert.Equal("mainspace", SceneManager.GetActiveScene().name);
+        Assert.Equal(1, Time.timeScale);
     }
 }
