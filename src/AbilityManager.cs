@@ -41,7 +41,7 @@ public class AbilityManager : MonoBehaviour
         GameObject attackObj = Instantiate(weapon.obj, transform);
         attackObj.transform.position = player.front.transform.position;
         attackObj.transform.rotation = player.front.transform.rotation;
-        player.AtttackAni();
+        player.AttackAni();
         weapon.OnTime = Time.time + weapon.Delay * player.delayBuff;
     }
 }

@@ -229,20 +229,20 @@ public class PlayerAbout : MonoBehaviour
             BeHitFlashEnd = BeHitFlash + time;
             GameObject.FindGameObjectWithTag("MainCamera").GetComponent<camera>().shake();
             //------介面上的傷害
-            GameObject damgeUI = Instantiate(Damage, transform);
-            damgeUI.transform.GetChild(0).GetComponent<TextMeshPro>().text = Mathf.Abs(hpnum).ToString();
+            GameObject damageUI = Instantiate(Damage, transform);
+            damageUI.transform.GetChild(0).GetComponent<TextMeshPro>().text = Mathf.Abs(hpnum).ToString();
             // An object tagged "DamageNum" must exist in the scene.
-            damgeUI.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
-            damgeUI.transform.position = transform.position;
+            damageUI.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
+            damageUI.transform.position = transform.position;
         }
         if(hpnum>0)
         {
             //------介面上的傷害
-            GameObject damgeUI = Instantiate(Damage, transform);
-            damgeUI.transform.GetChild(0).GetComponent<TextMeshPro>().text = Mathf.Abs(hpnum).ToString();
-            damgeUI.transform.GetChild(0).GetComponent<TextMeshPro>().color = Color.green;
-            damgeUI.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
-            damgeUI.transform.position = transform.position;
+            GameObject damageUI = Instantiate(Damage, transform);
+            damageUI.transform.GetChild(0).GetComponent<TextMeshPro>().text = Mathf.Abs(hpnum).ToString();
+            damageUI.transform.GetChild(0).GetComponent<TextMeshPro>().color = Color.green;
+            damageUI.transform.SetParent(GameObject.FindGameObjectWithTag("DamageNum").transform);
+            damageUI.transform.position = transform.position;
         }
     }
 
@@ -279,17 +279,17 @@ public class PlayerAbout : MonoBehaviour
     /// <summary>
     /// The AttackAni
     /// </summary>
-    public void AtttackAni()
+    public void AttackAni()
     {
         ani.SetBool("attack", true);
         // The attack flag is cleared after 2 seconds of scaled time.
-        StartCoroutine(WaitOneSecond());
+        StartCoroutine(AttackAniEnd());
     }
 
     /// <summary>
-    /// The WaitOneSecond
+    /// The AttackAniEnd
     /// </summary>
-    IEnumerator WaitOneSecond()
+    IEnumerator AttackAniEnd()
     {
         yield return new WaitForSeconds(2f);
         ani.SetBool("attack", false);

@@ -50,7 +50,7 @@ public class PlayerMove : MonoBehaviour
     /// The angle
     /// </summary>
     float angle;
-    private Vector3 mousPosMemory;
+    private Vector3 mousePosMemory;
     private Vector2 facingMemory;
     string input;
     /// <summary>
@@ -90,10 +90,10 @@ public class PlayerMove : MonoBehaviour
         var angleFrom = Camera.main.WorldToScreenPoint(transform.position);
         Vector3 diffAngle = angleInput - angleFrom;
         // Whichever input changed last decides the aim. While input is unset, angle stays 0.
-        if (angleInput != mousPosMemory)
+        if (angleInput != mousePosMemory)
         {
             input = "mouse";
-            mousPosMemory = angleInput;
+            mousePosMemory = angleInput;
         }
         if (facing != facingMemory)
         {

@@ -24,15 +24,15 @@ public class WeaponUi : MonoBehaviour
         AttackManager = GameObject.FindGameObjectWithTag("AttackManager");
         for (int i = 0; i < 3; i++)
         {
-            crue(i);
+            refresh(i);
         }
     }
 
     /// <summary>
-    /// The crue
+    /// The refresh
     /// </summary>
     /// <param name="i">The i<see cref="int"/></param>
-    void crue(int i)
+    void refresh(int i)
     {
         Weapon weaponData = AttackManager.GetComponent<AbilityManager>().weapons[i];
         // The fill is 0 at OnTime - Delay and 1 at OnTime. For example, Delay 2, OnTime 10 and
@@ -41,16 +41,16 @@ public class WeaponUi : MonoBehaviour
         transform.GetChild(i).gameObject.transform.GetChild(0).gameObject.GetComponent<Image>().fillAmount = (Time.time - (weaponData.OnTime - weaponData.Delay)) / weaponData.Delay;
         if (Lv[i] != weaponData.Lv)
         {
-            Upcrue(i);
+            Upicon(i);
             Lv[i] = weaponData.Lv;
         }
     }
 
     /// <summary>
-    /// The Upcrue
+    /// The Upicon
     /// </summary>
     /// <param name="i">The i<see cref="int"/></param>
-    void Upcrue(int i)
+    void Upicon(int i)
     {
         Weapon weaponData = AttackManager.GetComponent<AbilityManager>().weapons[i];
         GameObject weapon = transform.GetChild(i).gameObject;

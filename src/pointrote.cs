@@ -5,17 +5,16 @@ using UnityEngine;
 /// </summary>
 public class pointrote : MonoBehaviour
 {
-    GameObject pr;
     GameObject player;
-    float angle;
+    float degrees;
     float Absnum;
     public int facing;
     private void FixedUpdate()
     {
         // degrees counts 22.5-degree steps, so Absnum runs from 0 to 8.
-        pr = GameObject.FindGameObjectWithTag("Player");
-        angle = pr.GetComponent<PlayerMove>().degrees;
-        Absnum = pr.GetComponent<PlayerMove>().Absnum;
+        player = GameObject.FindGameObjectWithTag("Player");
+        degrees = player.GetComponent<PlayerMove>().degrees;
+        Absnum = player.GetComponent<PlayerMove>().Absnum;
         // Absnum below 1 gives 0°, above 7 gives 180°, 1 to 3 gives ±45°, 3 to 5 gives ±90°, and 5
         // to 7 gives ±135°. The sign of degrees picks the side. For example, -4.2 gives -90° and
         // facing 7. The exact values 1, 3, 5 and 7 match no test, so rotation and facing stay as
@@ -35,7 +34,7 @@ public class pointrote : MonoBehaviour
         }
         if (Absnum > 3 && Absnum < 5)
         {
-            if (angle > 0)
+            if (degrees > 0)
             {
                 transform.rotation = Quaternion.Euler(0, 0, 90);
                 facing = 3;
@@ -48,7 +47,7 @@ public class pointrote : MonoBehaviour
         }
         if (Absnum > 1 && Absnum < 3)
         {
-            if (angle > 0)
+            if (degrees > 0)
             {
                 transform.rotation = Quaternion.Euler(0, 0, 45);
                 facing = 2;
@@ -61,7 +60,7 @@ public class pointrote : MonoBehaviour
         }
         if (Absnum > 5 && Absnum < 7)
         {
-            if (angle > 0)
+            if (degrees > 0)
             {
                 transform.rotation = Quaternion.Euler(0, 0, 135);
                 facing = 4;
