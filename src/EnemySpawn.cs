@@ -116,7 +116,7 @@ public class EnemySpawn : MonoBehaviour
         {
             // Spins this spawner to a random whole degree. pos only swings around the player if it
             // is a child of this object.
-            transform.rotation = Quaternion.Euler(0, 0, (int)Random.Range(0, 360));
+            transform.rotation = Quaternion.Euler(0, 0, Random.Range(0, 360));
             spawnpos = pos.transform.position;
             var enemy = Instantiate(enemys[Random.Range(0, enemys.Length)], transform);
             enemy.transform.position = spawnpos;

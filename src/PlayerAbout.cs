@@ -193,9 +193,7 @@ public class PlayerAbout : MonoBehaviour
     /// <returns>The <see cref="string"/></returns>
     string EndInfo()
     {
-        string time = timetext.text;
-        string show = "等級:" + LV.ToString() + "\n" + "生存時間" + time;
-        return show;
+        return "等級:" + LV.ToString() + "\n" + "生存時間" + timetext.text;
     }
 
     /// <summary>
@@ -301,7 +299,7 @@ public class PlayerAbout : MonoBehaviour
     void Update()
     {
         // maxHP and maxXP must be non-zero for these fractions.
-        hpbar.fillAmount = (float)HP / (float)maxHP;
+        hpbar.fillAmount = (float)HP / maxHP;
         xpbar.fillAmount = (float)XP / maxXP;
         hptext.text = HP.ToString() + "/" + maxHP.ToString();
         xptext.text = XP.ToString() + "/" + maxXP.ToString();

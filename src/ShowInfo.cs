@@ -52,9 +52,6 @@ public class ShowInfo : MonoBehaviour, IPointerEnterHandler, IPointerExitHandler
 
     string getInfo(Skill skill)
     {
-        string str = "";
-
-        str = skill.info();
-        return str;
+        return skill.info();
     }
 }

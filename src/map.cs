@@ -58,11 +58,6 @@ public class map : MonoBehaviour
     int[,] randommap = new int[1000, 1000];
 
     /// <summary>
-    /// Defines the randomnum
-    /// </summary>
-    int randomnum;
-
-    /// <summary>
     /// Defines the datax
     /// </summary>
     int datax;
@@ -112,8 +107,7 @@ public class map : MonoBehaviour
         {
             for (int j = 0; j < VerticalLong; j++)
             {
-                randomnum = Random.Range(0, maps.Length);
-                randommap[i, j] = randomnum;
+                randommap[i, j] = Random.Range(0, maps.Length);
             }
         }
 
@@ -158,7 +152,6 @@ public class map : MonoBehaviour
         // Moves the centre one column right, then builds the new right-hand column at Spawnx+1.
         Spawnx++;
         datax = Spawnx + 1;
-        datay = Spawny;
         datay = Spawny - 1;
         while (datay < Spawny + 2)
         {
@@ -175,7 +168,6 @@ public class map : MonoBehaviour
         // Moves the centre one column left, then builds the new left-hand column at Spawnx-1.
         Spawnx--;
         datax = Spawnx - 1;
-        datay = Spawny;
         datay = Spawny - 1;
         while (datay < Spawny + 2)
         {
@@ -191,7 +183,6 @@ public class map : MonoBehaviour
     {
         // Moves the centre one row up, then builds the new top row at Spawny+1.
         Spawny++;
-        datax = Spawnx;
         datay = Spawny + 1;
         datax = Spawnx - 1;
         while (datax < Spawnx + 2)
@@ -208,7 +199,6 @@ public class map : MonoBehaviour
     {
         // Moves the centre one row down, then builds the new bottom row at Spawny-1.
         Spawny--;
-        datax = Spawnx;
         datay = Spawny - 1;
         datax = Spawnx - 1;
         while (datax < Spawnx + 2)
